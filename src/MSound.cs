@@ -1,0 +1,3 @@
+public static class MSound {
+	public static float volume = 1;
+}
