@@ -3,7 +3,7 @@ using UnityEngine;
 public class AzotOxiderBtn : MonoBehaviour {
 
 	Transform player;
-	float t1;
+	float timer;
 	float interval = 0.3f; //sec
 
 	void Start(){
@@ -20,10 +20,10 @@ public class AzotOxiderBtn : MonoBehaviour {
 	void Update(){
 		// Velocity is in m/s; times 3.6 gives km/h, truncated: 10 m/s shows "36 km/h".
 		GameObject.Find("CurrentSpeed").GetComponent<tk2dTextMesh>().text = (int)(player.rigidbody.velocity.magnitude * 3.6f) + " km/h";
-		t1 += Time.deltaTime;
+		timer += Time.deltaTime;
 		// Fades at most every 0.3 s.
-		if(t1 < interval) return;
-		t1 = 0;
+		if(timer < interval) return;
+		timer = 0;
 		// Alpha follows the charge ratio: half charge gives a half-transparent button.
 		GetComponent<SpriteRenderer>().color = new Color(1,1,1, player.GetComponent<MoveCar>().curent_azot_oxider/player.GetComponent<MoveCar>().max_azot_oxider);
 	}
