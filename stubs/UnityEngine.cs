@@ -22,11 +22,7 @@ namespace UnityEngine {
 	public struct Vector3 { public float magnitude; }
 	public class SpriteRenderer : Object { public Color color; }
 	public record struct Color(float r, float g, float b, float a);
-	public class AudioSource : Object {
-		public float volume;
-		public bool isPlaying;
-		public void Play(){ isPlaying = true; }
-	}
+	public class AudioSource : Object { public float volume; public void Play(){} }
 	public static class Time { public static float deltaTime; }
 }
 
